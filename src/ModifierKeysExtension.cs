@@ -4,7 +4,7 @@ namespace WindowMasterLib
 {
   public static class ModifierKeysExtension
   {
-    public static String ToString(this WindowMasterLib.Modifiers mk, int mode)
+    public static String ToString(this Modifiers mk, int mode)
     {
       string tmp = String.Empty;
       
